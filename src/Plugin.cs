@@ -47,7 +47,7 @@ namespace RainWorldMod
         {
             // Never calls orig, so the game's own rule is replaced. Meat needs a dead creature
             // whose template index is 32, 33 or 34, or that is not IPlayerEdible.
-            return crit.dead && (!(crit.Template.type.Index != 32 && crit.Template.type.Index != 34 && crit.Template.type.Index != 33) || !(crit is IPlayerEdible));
+            return crit.dead && (crit.Template.type.Index == 32 || crit.Template.type.Index == 34 || crit.Template.type.Index == 33 || !(crit is IPlayerEdible));
         }
 
         #endregion
